@@ -142,9 +142,8 @@ namespace Euphonics
 			
 			//format the duration information to display as "xx:xx/yy:yy" 
 			int n = soundDuration.LastIndexOf('.');
-			// Remove(n+1) keeps the text up to and including the last '.'. With no '.', n is -1
-			// and the duration part becomes empty.
-			currentPosLabel.Text = audioDjStudio1.GetCurrentPosString(Player, false, false) + " / " + soundDuration.Remove(n+1);
+			// Remove(n) keeps the text before the last '.', dropping the fraction of a second.
+			currentPosLabel.Text = audioDjStudio1.GetCurrentPosString(Player, false, false) + " / " + soundDuration.Remove(n);
 			
 			//get the percentage amount of the sound complete
 			int currentPerc = audioDjStudio1.GetCurrentPercentage(Player);
@@ -414,7 +413,10 @@ namespace Euphonics
 				
 				if (fileName != null) {
 					//add the song to the current paylist
-					audioDjStudio1.PlayListAddItem(Player , fileName, ++playListIndex);
+					// The index is counted up only once the item is added, so a refused file
+					// leaves it pointing at the last item.
+					audioDjStudio1.PlayListAddItem(Player , fileName, (short)(playListIndex+1));
+					playListIndex++;
 					// This reads the item at playListIndex, so it must run after the item has been
 					// added at that index.
 					fillPlayListView();
@@ -513,7 +515,7 @@ namespace Euphonics
 			short total = audioDjStudio1.PlayListGetCount(Player);
 			// Items are removed from the highest index down, so each removal leaves the lower
 			// indices unchanged.
-			for (short i=total; i>=0; i--) {
+			for (short i=(short)(total-1); i>=0; i--) {
 				audioDjStudio1.PlayListRemoveItem(Player, i);
 			}
 		}
