@@ -32,7 +32,6 @@ namespace AudioDjStudio
 	/*
 	 * Fader settings; the stand-in fades nothing
 	 */
-	[Serializable]
 	public class FaderObject
 	{
 	}
@@ -170,6 +169,14 @@ namespace AudioDjStudio
 			endTimer.Tick += new EventHandler(endTimer_Tick);
 		}
 		
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) {
+				endTimer.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		
 		/*
 		 * Sound system: one output, which is not driven
 		 */
@@ -178,6 +185,7 @@ namespace AudioDjStudio
 			return 1;
 		}
 		
+		// the stand-in uses only the number of players
 		public void InitSoundSystem(short nPlayers, int nOutput0, int nOutput1, int nOutput2, int nOutput3)
 		{
 			players = new Player[nPlayers];
