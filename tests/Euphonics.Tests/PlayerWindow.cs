@@ -115,7 +115,11 @@ namespace Euphonics.Tests
 				writer.Write((short)8);
 				writer.Write("data".ToCharArray());
 				writer.Write(size);
-				writer.Write(new byte[size]);
+				byte[] samples = new byte[size];
+				for (int i = 0; i < size; i++) {
+					samples[i] = 128;   // the midpoint of 8-bit samples is silence
+				}
+				writer.Write(samples);
 			}
 			if (title != null) {
 				using (TagLib.File file = TagLib.File.Create(path)) {
