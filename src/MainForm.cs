@@ -78,6 +78,9 @@ namespace Euphonics
             createEqualizer();
             // The window starts collapsed with the playlist and equalizer hidden, which matches
             // showPlayListAndEqualizer starting as false.
+            // The widths are in the designer's units of a 6-wide font, so they are scaled like the controls.
+            smallWidth = (short)(smallWidth * CurrentAutoScaleDimensions.Width / 6);
+            bigWidth = (short)(bigWidth * CurrentAutoScaleDimensions.Width / 6);
             this.Width=smallWidth;
             hidePlayList();
             hideEqualizer();

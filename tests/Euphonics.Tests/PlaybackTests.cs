@@ -44,7 +44,7 @@ namespace Euphonics.Tests
 				window.Call("process", window.Form, EventArgs.Empty, window.WriteFile("list.m3u", "a.wav\nsong.wav\n"));
 				Assert.Equal(new[] { "Alpha 0:01 *", window.Folder + "/song.wav 0:01" }, window.Rows());
 				Assert.Equal("Alpha", window.Text("titleTextBox"));
-				Assert.Equal(650, window.Form.Width);
+				Assert.True(window.Inside("clearButton"));
 			}
 		}
 		

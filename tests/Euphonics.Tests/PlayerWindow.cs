@@ -18,13 +18,18 @@ namespace Euphonics.Tests
 	sealed class PlayerWindow : IDisposable
 	{
 		public readonly MainForm Form = new MainForm();
-		public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		// one folder, emptied when a test starts and left in place, so that the folder the file
+		// dialog remembers for the program's next start still exists
+		public readonly string Folder = Path.Combine(Path.GetTempPath(), "Euphonics.Tests");
 		// the text of the last message box answered
 		public string Message;
 		readonly System.Windows.Forms.Timer answerTimer = new System.Windows.Forms.Timer();
 		
 		public PlayerWindow()
 		{
+			if (Directory.Exists(Folder)) {
+				Directory.Delete(Folder, true);
+			}
 			Directory.CreateDirectory(Folder);
 			// a file dialog is answered with the FileName set on it, a message box with OK
 			answerTimer.Interval = 20;
@@ -65,6 +70,12 @@ namespace Euphonics.Tests
 		{
 			Get<FileDialog>(dialog).FileName = fileName;
 			Call(method);
+		}
+		
+		// whether a control ends inside the window's client area
+		public bool Inside(string control)
+		{
+			return Get<Control>(control).Right <= Form.ClientSize.Width;
 		}
 		
 		public string Text(string control)
@@ -141,7 +152,6 @@ namespace Euphonics.Tests
 		{
 			answerTimer.Dispose();
 			Form.Dispose();
-			Directory.Delete(Folder, true);
 		}
 		
 		static IEnumerable<Form> OpenForms()

@@ -11,7 +11,8 @@ namespace Euphonics.Tests
 		public void StartSetsUpThePlayerAndShowsTheWindowCollapsed()
 		{
 			using (PlayerWindow window = new PlayerWindow()) {
-				Assert.Equal(258, window.Form.Width);
+				Assert.True(window.Inside("showPLAndEQButton"));
+				Assert.True(window.Get<ListView>("playListView").Left >= window.Form.ClientSize.Width);
 				Assert.False(window.Get<ListView>("playListView").Visible);
 				Assert.False(window.Get<TrackBar>("trackBar80Hz").Visible);
 				Assert.Equal(50, window.Player.Volume);
@@ -45,13 +46,16 @@ namespace Euphonics.Tests
 		{
 			using (PlayerWindow window = new PlayerWindow()) {
 				window.Call("showPLAndEQButton_Click");
-				Assert.Equal(650, window.Form.Width);
+				Assert.True(window.Inside("clearButton"));
+				Assert.True(window.Inside("shuffleButton"));
+				Assert.True(window.Inside("trackBar10000Hz"));
 				Assert.True(window.Get<ListView>("playListView").Visible);
 				Assert.True(window.Get<TrackBar>("trackBar80Hz").Visible);
 				Assert.True(window.Get<ToolStripMenuItem>("playlistAndEqualizerToolStripMenuItem").Checked);
 				
 				window.Call("playlistAndEqualizerToolStripMenuItem_Click");
-				Assert.Equal(258, window.Form.Width);
+				Assert.True(window.Inside("showPLAndEQButton"));
+				Assert.True(window.Get<ListView>("playListView").Left >= window.Form.ClientSize.Width);
 				Assert.False(window.Get<ListView>("playListView").Visible);
 				Assert.False(window.Get<ToolStripMenuItem>("playlistAndEqualizerToolStripMenuItem").Checked);
 			}
