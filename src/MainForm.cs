@@ -93,10 +93,10 @@ namespace Euphonics
 		}
 		
 		void process(object sender, EventArgs e, String inFile) {
-			// The extension is the text after the last '.'. With no '.', the whole path is
-			// compared and falls to playSong.
+			// The extension is the text after the last '.', in any case. With no '.', the whole
+			// path is compared and falls to playSong.
 			int period = inFile.LastIndexOf('.');
-			string ext = inFile.Substring(period+1);
+			string ext = inFile.Substring(period+1).ToLower();
 			switch(ext) {
 				case "m3u":
 					loadPlaylist(sender, e, inFile);
@@ -145,8 +145,8 @@ namespace Euphonics
 			
 			//format the duration information to display as "xx:xx/yy:yy" 
 			int n = soundDuration.LastIndexOf('.');
-			// Remove(n) keeps the text before the last '.', dropping the fraction of a second.
-			currentPosLabel.Text = audioDjStudio1.GetCurrentPosString(Player, false, false) + " / " + soundDuration.Remove(n);
+			// Remove(n) keeps the text before the last '.', dropping the fraction of a second; with no '.', the whole duration is kept.
+			currentPosLabel.Text = audioDjStudio1.GetCurrentPosString(Player, false, false) + " / " + (n < 0 ? soundDuration : soundDuration.Remove(n));
 			
 			//get the percentage amount of the sound complete
 			int currentPerc = audioDjStudio1.GetCurrentPercentage(Player);
@@ -266,7 +266,7 @@ namespace Euphonics
 				// the title or index into the playlist view.
 				playListActive = false;
 				
-				openSongFileDialog.Filter = "Supported song formats (*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|MP3 and MP2 songs (*.mp3;*.mp2)|*.mp3;*.mp2|CD tracks (*.cda)|*.cda|AAC and MP4 songs (*.aac;*.mp4)|*.aac;*.mp4|OGG Vorbis songs (*.ogg)|*.ogg|AIFF songs (*.aiff)|*.aiff|AC3 songs (*.ac3)|*.ac3;|ALAC songs (*.m4a)|*.ac3;|FLAC songs (*.flac)|*.flac;|MOD music (*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|WAV songs (*.wav)|*.wav|WavPack songs (*.wv)|*.wv;|Windows Media songs (*.wma;*.wmv;*.asx;*.asf)|*.wma;*.wmv;*.asx;*.asf|All files (*.*)|*.*";
+				openSongFileDialog.Filter = "Supported song formats (*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|MP3 and MP2 songs (*.mp3;*.mp2)|*.mp3;*.mp2|CD tracks (*.cda)|*.cda|AAC and MP4 songs (*.aac;*.mp4)|*.aac;*.mp4|OGG Vorbis songs (*.ogg)|*.ogg|AIFF songs (*.aiff)|*.aiff|AC3 songs (*.ac3)|*.ac3;|ALAC songs (*.m4a)|*.m4a;|FLAC songs (*.flac)|*.flac;|MOD music (*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|WAV songs (*.wav)|*.wav|WavPack songs (*.wv)|*.wv;|Windows Media songs (*.wma;*.wmv;*.asx;*.asf)|*.wma;*.wmv;*.asx;*.asf|All files (*.*)|*.*";
 				if (openSongFileDialog.ShowDialog() == DialogResult.OK) {
 					fileName = openSongFileDialog.FileName; // the path to the file
 					// The name is the part after the last '\\'; with no backslash, LastIndexOf
@@ -405,7 +405,7 @@ namespace Euphonics
 		void addButton_Click(object sender, System.EventArgs e)
 		{
 			try {
-				openSongFileDialog.Filter = "Supported song formats (*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|MP3 and MP2 songs (*.mp3;*.mp2)|*.mp3;*.mp2|CD tracks (*.cda)|*.cda|AAC and MP4 songs (*.aac;*.mp4)|*.aac;*.mp4|OGG Vorbis songs (*.ogg)|*.ogg|AIFF songs (*.aiff)|*.aiff|AC3 songs (*.ac3)|*.ac3;|ALAC songs (*.m4a)|*.ac3;|FLAC songs (*.flac)|*.flac;|MOD music (*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|WAV songs (*.wav)|*.wav|WavPack songs (*.wv)|*.wv;|Windows Media songs (*.wma;*.wmv;*.asx;*.asf)|*.wma;*.wmv;*.asx;*.asf|All files (*.*)|*.*";
+				openSongFileDialog.Filter = "Supported song formats (*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|MP3 and MP2 songs (*.mp3;*.mp2)|*.mp3;*.mp2|CD tracks (*.cda)|*.cda|AAC and MP4 songs (*.aac;*.mp4)|*.aac;*.mp4|OGG Vorbis songs (*.ogg)|*.ogg|AIFF songs (*.aiff)|*.aiff|AC3 songs (*.ac3)|*.ac3;|ALAC songs (*.m4a)|*.m4a;|FLAC songs (*.flac)|*.flac;|MOD music (*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|WAV songs (*.wav)|*.wav|WavPack songs (*.wv)|*.wv;|Windows Media songs (*.wma;*.wmv;*.asx;*.asf)|*.wma;*.wmv;*.asx;*.asf|All files (*.*)|*.*";
 				if (openSongFileDialog.ShowDialog() == DialogResult.OK) {
 					fileName = openSongFileDialog.FileName; // the path to the file
 					int period = fileName.LastIndexOf('\\');
