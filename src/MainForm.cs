@@ -86,9 +86,9 @@ namespace Euphonics
             hideEqualizer();
             // Element 0 is the program path, so a length of 2 means exactly one file was passed;
             // other counts are ignored.
-            String[] name = Environment.GetCommandLineArgs();
-            if (name.GetLength(0) == 2) {
-            	process(sender, e, name[1]);
+            String[] args = Environment.GetCommandLineArgs();
+            if (args.GetLength(0) == 2) {
+            	process(sender, e, args[1]);
             }
 		}
 		
@@ -271,8 +271,8 @@ namespace Euphonics
 					fileName = openSongFileDialog.FileName; // the path to the file
 					// The name is the part after the last '\\'; with no backslash, LastIndexOf
 					// gives -1 and the whole path is kept.
-					int period = fileName.LastIndexOf('\\');
-					songName = fileName.Substring(period+1);  // just the filename, no path
+					int backslash = fileName.LastIndexOf('\\');
+					songName = fileName.Substring(backslash+1);  // just the filename, no path
 				} else {
 					return;
 				}
@@ -408,8 +408,8 @@ namespace Euphonics
 				openSongFileDialog.Filter = "Supported song formats (*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.mp3;*.cda;*.mp2;*.wav;*.ogg;*.aiff;*.wma;*.wmv;*.asx;*.asf;*.m4a;*.mp4;*.flac;*.aac;*.ac3;*.wv;*.au;*.aif;*.w64;*.voc;*.sf;*.paf;*.pvf;*.caf;*.svx ;*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|MP3 and MP2 songs (*.mp3;*.mp2)|*.mp3;*.mp2|CD tracks (*.cda)|*.cda|AAC and MP4 songs (*.aac;*.mp4)|*.aac;*.mp4|OGG Vorbis songs (*.ogg)|*.ogg|AIFF songs (*.aiff)|*.aiff|AC3 songs (*.ac3)|*.ac3;|ALAC songs (*.m4a)|*.m4a;|FLAC songs (*.flac)|*.flac;|MOD music (*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3)|*.it;*.xm;*.s3m;*.mod;*.mtm;*.mo3|WAV songs (*.wav)|*.wav|WavPack songs (*.wv)|*.wv;|Windows Media songs (*.wma;*.wmv;*.asx;*.asf)|*.wma;*.wmv;*.asx;*.asf|All files (*.*)|*.*";
 				if (openSongFileDialog.ShowDialog() == DialogResult.OK) {
 					fileName = openSongFileDialog.FileName; // the path to the file
-					int period = fileName.LastIndexOf('\\');
-					songName = fileName.Substring(period+1);  // just the filename, no path
+					int backslash = fileName.LastIndexOf('\\');
+					songName = fileName.Substring(backslash+1);  // just the filename, no path
 				} else {
 					return;
 				}
@@ -621,17 +621,17 @@ namespace Euphonics
 				return;
 			}
 			int selectedIndex = indexes[0];
-			int x = selectedIndex - 1;
-			if (x >= 0) {
+			int newIndex = selectedIndex - 1;
+			if (newIndex >= 0) {
 				// The list view is rebuilt from the player's playlist rather than having rows
 				// swapped, which keeps the two in the same order.
-				audioDjStudio1.PlayListMoveItem(Player, (short)selectedIndex, (short)x);
+				audioDjStudio1.PlayListMoveItem(Player, (short)selectedIndex, (short)newIndex);
 				clearListView();
 				displayPlayList();
 				// Rebuilding removed the old selection, so the moved item is reselected at its new
 				// index.
-				playListView.Items[x].Selected = true;
-				playListView.Items[x].EnsureVisible();
+				playListView.Items[newIndex].Selected = true;
+				playListView.Items[newIndex].EnsureVisible();
 				playListView.Select();
 			}
 		}
@@ -645,13 +645,13 @@ namespace Euphonics
 				return;
 			}
 			int selectedIndex = indexes[0];
-			int y = selectedIndex + 1;
-			if (y < playListView.Items.Count) {
-				audioDjStudio1.PlayListMoveItem(Player, (short)selectedIndex, (short)y);
+			int newIndex = selectedIndex + 1;
+			if (newIndex < playListView.Items.Count) {
+				audioDjStudio1.PlayListMoveItem(Player, (short)selectedIndex, (short)newIndex);
 				clearListView();
 				displayPlayList();
-				playListView.Items[y].Selected = true;
-				playListView.Items[y].EnsureVisible();
+				playListView.Items[newIndex].Selected = true;
+				playListView.Items[newIndex].EnsureVisible();
 				playListView.Select();
 			}
 		}
@@ -1008,8 +1008,8 @@ namespace Euphonics
 		void aboutEuphonicsToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// The box is modeless, and each click opens a new one.
-			AboutBox t = new AboutBox();
-			t.Show();
+			AboutBox aboutBox = new AboutBox();
+			aboutBox.Show();
 		}
 		
 		void MainForm_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
@@ -1024,12 +1024,12 @@ namespace Euphonics
 		
 		void MainForm_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
-		    string[] s = (string[])e.Data.GetData(DataFormats.FileDrop);
+		    string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
 		                      
-		    for (int i = 0; i < s.Length; i++) {
+		    for (int i = 0; i < files.Length; i++) {
 			    // Files are handled in order, so with several songs the last one ends up playing,
 			    // and each playlist clears and replaces the previous one.
-			    process(sender, e, s[i]);
+			    process(sender, e, files[i]);
 			}
 		}
 		
@@ -1039,8 +1039,8 @@ namespace Euphonics
 				playListActive = false;
 				
 				if (fileName != null) {
-					int period = fileName.LastIndexOf('\\');
-					songName = fileName.Substring(period+1);  // just the filename, no path
+					int backslash = fileName.LastIndexOf('\\');
+					songName = fileName.Substring(backslash+1);  // just the filename, no path
 					
 					//load the sound
 					audioDjStudio1.LoadSound(Player, fileName);
